@@ -128,7 +128,7 @@ namespace WindowsFormsApp1
 
                 // Set text is "Set : A | Rest :30", so splitting on '|' gives "Set : A " and "
                 // Rest :30". Removing 6 chars drops "Set : ", and removing 7 drops " Rest :".
-                string name = splited[0].Remove(0, 6);
+                string name = splited[0].Remove(0, 6).Trim();
                 string restst = splited[1].Remove(0, 7);
 
                 SetConfig setform = new SetConfig(name, restst);
@@ -200,6 +200,7 @@ namespace WindowsFormsApp1
             ExoConfig exoform = new ExoConfig(name, type, desc, img, hold, rest, rep);
             exoform.ShowDialog();
 
+            tv.SelectedNode.Text = "Exo : " + CurrentExoName;
             tv.SelectedNode.Nodes[0].Text = CurrentExoDescription;
             tv.SelectedNode.Nodes[1].Text = CurrentExoType.ToString();
             tv.SelectedNode.Nodes[2].Text = CurrentExoImg;
@@ -354,7 +355,7 @@ namespace WindowsFormsApp1
                     string setLabel = tv.Nodes[0].Nodes[i].Nodes[j].Text.Split('|')[0];
                     string setRest = tv.Nodes[0].Nodes[i].Nodes[j].Text.Split('|')[1];
 
-                    string setName = setLabel.Remove(0, setLabel.IndexOf(':') + 2);
+                    string setName = setLabel.Remove(0, setLabel.IndexOf(':') + 2).Trim();
                     // For setLabel "Set : A ", ':' is at 4, so 7 chars are cut from " Rest :30",
                     // leaving "30".
                     setRest = setRest.Remove(0, setLabel.IndexOf(':') + 3);
@@ -456,6 +457,7 @@ namespace WindowsFormsApp1
                     }
                 }
             }
+            PP = p;
         }
         /// <summary>
         /// Keeps PP and the root label in step with the header boxes. It does nothing until
