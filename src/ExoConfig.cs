@@ -27,7 +27,7 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// The dialog closes only when a name was entered. Closing it by other means leaves
+        /// The dialog closes with OK only when a name was entered. Closing it by other means leaves
         /// the CurrentExo fields unchanged.
         /// </summary>
         private void saveexobtn_Click(object sender, EventArgs e)
@@ -41,6 +41,7 @@ namespace WindowsFormsApp1
                 Form1.CurrentExoReps = (int)exorepsnud.Value;
                 Form1.CurrentExoHolds = (int)exoholdnud.Value;
                 Form1.CurrentExoRest = (int)exorestnud.Value;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
         }

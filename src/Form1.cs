@@ -12,8 +12,8 @@ namespace WindowsFormsApp1
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Dialogs write their results into these static fields, and Form1 reads them once
-        /// ShowDialog returns. A dialog closed without saving leaves the previous values in place.
+        /// Dialogs write their results into these static fields, and Form1 reads them only when
+        /// ShowDialog returns OK. A dialog closed without saving leaves the previous values in place.
         /// </summary>
         public static string location = "C:\\Users\\ixdavan\\Documents\\C#++ projects\\out";
         public static string CurrentSeshName = null;
@@ -70,9 +70,9 @@ namespace WindowsFormsApp1
             if (tv.SelectedNode.Parent == null && tv.SelectedNode.Index == 0)
             {
                 SeshConfig secform = new SeshConfig();
-                secform.ShowDialog();
-                // Reads the name SeshConfig stored. If that dialog was closed without saving, this
-                // reuses the last session name, or null on first use.
+                if (secform.ShowDialog() != DialogResult.OK)
+                    return;
+                // Reads the name SeshConfig stored.
                 tv.Nodes[0].Nodes.Add(CurrentSeshName);
 
 
@@ -112,7 +112,8 @@ namespace WindowsFormsApp1
             {
                 //if the selected node is son of program edit the seshion
                 SeshConfig secform = new SeshConfig(tv.SelectedNode.Text);
-                secform.ShowDialog();
+                if (secform.ShowDialog() != DialogResult.OK)
+                    return;
                 tv.SelectedNode.Text = CurrentSeshName;
             }
 
@@ -132,7 +133,8 @@ namespace WindowsFormsApp1
                 string restst = splited[1].Remove(0, 7);
 
                 SetConfig setform = new SetConfig(name, restst);
-                setform.ShowDialog();
+                if (setform.ShowDialog() != DialogResult.OK)
+                    return;
                 // This must match the format built in addsetbtn_Click and PopulateTheTree, because
                 // the parsing above and in genbtn_click depends on it.
                 tv.SelectedNode.Text = "Set : " + CurrentSetName + " | Rest :" + CurrentSetRest;
@@ -198,7 +200,8 @@ namespace WindowsFormsApp1
             int rest = Convert.ToInt32(tv.SelectedNode.Nodes[5].Text);
 
             ExoConfig exoform = new ExoConfig(name, type, desc, img, hold, rest, rep);
-            exoform.ShowDialog();
+            if (exoform.ShowDialog() != DialogResult.OK)
+                return;
 
             tv.SelectedNode.Text = "Exo : " + CurrentExoName;
             tv.SelectedNode.Nodes[0].Text = CurrentExoDescription;
@@ -222,7 +225,8 @@ namespace WindowsFormsApp1
             if (tv.SelectedNode.Parent != null && tv.SelectedNode.Parent.Parent == null && tv.SelectedNode.Parent.Index == 0)
             {
                 SetConfig setform = new SetConfig();
-                setform.ShowDialog();
+                if (setform.ShowDialog() != DialogResult.OK)
+                    return;
                 tv.SelectedNode.Nodes.Add("Set : " + CurrentSetName + " | Rest :" + CurrentSetRest);
 
 
@@ -260,7 +264,8 @@ namespace WindowsFormsApp1
                 {
                     //if the selected node is a set add an exo
                     ExoConfig exoform = new ExoConfig();
-                    exoform.ShowDialog();
+                    if (exoform.ShowDialog() != DialogResult.OK)
+                        return;
                     // The six detail children below are added in the fixed order that editexo and
                     // genbtn_click read by index.
                     tv.SelectedNode.Nodes.Add("Exo : " + CurrentExoName); //exo name
@@ -300,6 +305,9 @@ namespace WindowsFormsApp1
         /// </summary>
         private void genbtn_click(object sender, EventArgs e)
         {
+            // Nothing to save until Start or Load has made the root.
+            if (tv.Nodes.Count == 0)
+                return;
             List<Exercice> exos = new List<Exercice>();
             List<Set> sets = new List<Set>();
             List<Sesh> seshs = new List<Sesh>();

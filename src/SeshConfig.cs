@@ -17,7 +17,7 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// The dialog closes only when a name was entered. Closing it by other means leaves
+        /// The dialog closes with OK only when a name was entered. Closing it by other means leaves
         /// CurrentSeshName unchanged.
         /// </summary>
         private void saveseshbtn_Click(object sender, EventArgs e)
@@ -25,6 +25,7 @@ namespace WindowsFormsApp1
             if (!String.IsNullOrEmpty(seshnametb.Text))
             {
                 Form1.CurrentSeshName = seshnametb.Text;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
         }

@@ -18,7 +18,7 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// The dialog closes only when a name was entered and the rest is a whole number. Closing
+        /// The dialog closes with OK only when a name was entered and the rest is a whole number. Closing
         /// it by other means leaves CurrentSetName and CurrentSetRest unchanged.
         /// </summary>
         private void savesetbtn_Click(object sender, EventArgs e)
@@ -28,6 +28,7 @@ namespace WindowsFormsApp1
             {
                 Form1.CurrentSetName = setnametb.Text;
                 Form1.CurrentSetRest = rest;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
         }

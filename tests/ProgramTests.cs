@@ -64,6 +64,9 @@ namespace WindowsFormsApp1.Tests
         public void GenerateWritesTheWholeProgram()
         {
             Form1 form = NewForm();
+            Click(form, "genbtn");
+            Assert.False(Directory.Exists(Form1.location));
+
             BuildProgram(form);
             Click(form, "genbtn");
 
