@@ -373,7 +373,6 @@ namespace WindowsFormsApp1
                 }
 
 
-                //part 2
                 Set[] set = sets.ToArray();
                 // Cleared per session so the sets do not carry over into the next session.
                 sets.Clear();
@@ -387,7 +386,6 @@ namespace WindowsFormsApp1
 
                 }
 
-            //part3
             Sesh[] sesh = seshs.ToArray();
 
             //level 0
