@@ -400,7 +400,6 @@ namespace WindowsFormsApp1
 
        private async void loadbtn_click(object sender, EventArgs e)
         {
-            CaliProgram pp = null;
             using (var fileDialog = new OpenFileDialog())
             {
                 // Only *.cali files are listed, whatever the label says.
@@ -408,10 +407,8 @@ namespace WindowsFormsApp1
                 fileDialog.FilterIndex = 1;
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    pp = FileInteractor.LoadProgram(fileDialog.FileName);
-
                     // A null result from LoadProgram is handled inside PopulateTheTree.
-                    await PopulateTheTree(pp);
+                    await PopulateTheTree(FileInteractor.LoadProgram(fileDialog.FileName));
                 }
             }
         }
